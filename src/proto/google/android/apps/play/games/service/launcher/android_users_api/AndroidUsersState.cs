@@ -67,7 +67,7 @@ namespace Google.Play.Games.Service.AndroidUsers.API
         [GeneratedCode("protoc", null)]
         public AndroidUsersState(AndroidUsersState other) : this()
         {
-            weakTypedAndroidUsers_ = other.weakTypedAndroidUsers_.Clone();
+            weakTypedAndroidUsers_.Add(other.weakTypedAndroidUsers_.Clone());
             _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
         }
 

@@ -1,0 +1,20 @@
+using Google.Protobuf.Collections;
+
+namespace Google.Play.Games.ProtobufUtils
+{
+    public static class TypedMapFieldExtensions
+    {
+        // Links typedField to rawField of message; the names are the caller's expressions for the three.
+        public static void Link<TMessage, TKey, TRawKey, TValue>(
+            this TMessage message,
+            TypedMapField<TKey, TValue> typedField,
+            MapField<TRawKey, TValue> rawField,
+            string messageName,
+            string typedFieldName,
+            string rawFieldName)
+            where TKey : ITypedMapKey<TKey, TRawKey>
+        {
+            typedField.Link(rawField, key => key.ToRawKey(), rawKey => TKey.FromRawKey((TRawKey)rawKey));
+        }
+    }
+}
