@@ -6,7 +6,7 @@ namespace Google.Play.Games.ProtobufUtils
     {
         // Links typedField to rawField of message; the names are the caller's expressions for the three.
         public static void Link<TMessage, TKey, TRawKey, TValue>(
-            this TMessage message,
+            TMessage message,
             TypedMapField<TKey, TValue> typedField,
             MapField<TRawKey, TValue> rawField,
             string messageName,

@@ -10,12 +10,12 @@ namespace Google.Play.Games.Service.AndroidUsers.API
             return new AndroidUserToken { Guid = System.Guid.Empty.ToString() };
         }
 
-        public static AndroidUserToken FromRawKey(string rawKey)
+        static AndroidUserToken ITypedMapKey<AndroidUserToken, string>.FromRawKey(string rawKey)
         {
             return new AndroidUserToken { Guid = rawKey };
         }
 
-        public string ToRawKey()
+        string ITypedMapKey<AndroidUserToken, string>.ToRawKey()
         {
             return Guid;
         }
