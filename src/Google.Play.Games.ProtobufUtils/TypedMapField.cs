@@ -104,11 +104,12 @@ namespace Google.Play.Games.ProtobufUtils
 
         public bool Remove(TKey key)
         {
-            if (!ContainsKey(key))
+            object rawKey = toRawKey_(key);
+            if (!rawField_.Contains(rawKey))
             {
                 return false;
             }
-            rawField_.Remove(toRawKey_(key));
+            rawField_.Remove(rawKey);
             return true;
         }
 
