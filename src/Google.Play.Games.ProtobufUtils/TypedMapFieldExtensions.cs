@@ -4,14 +4,11 @@ namespace Google.Play.Games.ProtobufUtils
 {
     public static class TypedMapFieldExtensions
     {
-        // Links typedField to rawField of message; the names are the caller's expressions for the three.
+        // Links typedField to rawField of message.
         public static void Link<TMessage, TKey, TRawKey, TValue>(
             TMessage message,
             TypedMapField<TKey, TValue> typedField,
-            MapField<TRawKey, TValue> rawField,
-            string messageName,
-            string typedFieldName,
-            string rawFieldName)
+            MapField<TRawKey, TValue> rawField)
             where TKey : ITypedMapKey<TKey, TRawKey>
         {
             typedField.Link(rawField, key => key.ToRawKey(), rawKey => TKey.FromRawKey((TRawKey)rawKey));

@@ -59,8 +59,7 @@ namespace Google.Play.Games.Service.AndroidUsers.API
 
         private void OnConstruction()
         {
-            TypedMapFieldExtensions.Link<AndroidUsersState, AndroidUserToken, string, Types.AndroidUser>(
-                this, AndroidUsers, WeakTypedAndroidUsers, "this", "AndroidUsers", "WeakTypedAndroidUsers");
+            TypedMapFieldExtensions.Link(this, AndroidUsers, WeakTypedAndroidUsers);
         }
 
         [DebuggerNonUserCode]
